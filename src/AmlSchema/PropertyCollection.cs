@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace AmlStudio.AmlSchema
+{
+	internal class PropertyCollection : List<string>
+	{
+	}
+}
