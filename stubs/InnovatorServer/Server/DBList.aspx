@@ -1,0 +1,4 @@
+<DBList>
+	<DB id="InnovatorSolutions" />
+	<DB id="InnovatorTest" />
+</DBList>
