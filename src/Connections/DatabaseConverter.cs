@@ -28,7 +28,7 @@ namespace AmlStudio.Connections
 				// The connection is built from the address alone, with empty credentials, only to
 				// list databases.
 				HttpServerConnection connection = IomFactory.CreateHttpServerConnection(config.Url, String.Empty, String.Empty, String.Empty);
-				return new TypeConverter.StandardValuesCollection(((ServerConnectionBase)connection).GetDatabases());
+				return new TypeConverter.StandardValuesCollection(connection.GetDatabases());
 			}
 			else
 			{
