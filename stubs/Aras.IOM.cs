@@ -12,7 +12,7 @@ namespace Aras.IOM
 		}
 	}
 
-	public class ServerConnectionBase
+	public class HttpServerConnection
 	{
 		internal string Url;
 
@@ -20,9 +20,5 @@ namespace Aras.IOM
 		{
 			return XDocument.Load(Url + "/Server/DBList.aspx").Root.Elements("DB").Select(db => (string)db.Attribute("id")).ToArray();
 		}
-	}
-
-	public class HttpServerConnection : ServerConnectionBase
-	{
 	}
 }
